@@ -1,0 +1,6 @@
+namespace ImageIO
+{
+    public abstract class itkImageConstIterator
+    {
+    }
+}
